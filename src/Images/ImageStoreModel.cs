@@ -3,7 +3,8 @@
  * type and file name from the extension. DownloadImage fetches a URL synchronously, requires a
  * success status and an image content type, takes the first extension MimeTypes lists for that
  * type, and wraps the bytes in a new model. MimeType drops the first character of Extension and
- * FullName appends Extension unchanged, so both expect it to start with a dot.
+ * FullName appends Extension unchanged, so both expect it to start with a dot; DownloadImage puts
+ * one before the extension MimeTypes lists, which comes without it.
  */
 namespace telmeRex.Common.Images
 {
@@ -104,7 +105,7 @@ namespace telmeRex.Common.Images
                     throw new ArgumentOutOfRangeException(nameof(extension));
             }
 
-            return new ImageStoreModel(extension, bitmap);
+            return new ImageStoreModel("." + extension, bitmap);
         }
     }
 }
