@@ -2,7 +2,8 @@
  * Holds one image's bytes with an extension and an optional Guid, and derives the WebP flag, MIME
  * type and file name from the extension. DownloadImage fetches a URL synchronously, requires a
  * success status and an image content type, takes the first extension MimeTypes lists for that
- * type, and wraps the bytes in a new model. MimeType drops the first character of Extension and
+ * type, and wraps the bytes in a new model. MimeType drops the first character of Extension (JPEG's
+ * .jpg and .jpe give image/jpeg) and
  * FullName appends Extension unchanged, so both expect it to start with a dot; DownloadImage puts
  * one before the extension MimeTypes lists, which comes without it.
  */
@@ -33,9 +34,9 @@ namespace telmeRex.Common.Images
         /// </summary>
         public string MimeType
         {
-            // With ".png" this gives "image/png"; an empty Extension throws, since the range then
-            // starts past the end.
-            get => $"image/{Extension[1..]}";
+            // With ".png" this gives "image/png", with JPEG's ".jpg" or ".jpe" (DownloadImage's) the
+            // standard "image/jpeg"; an empty Extension throws, since the range then starts past the end.
+            get => Extension is ".jpg" or ".jpe" ? "image/jpeg" : $"image/{Extension[1..]}";
         }
 
         /// <summary>
