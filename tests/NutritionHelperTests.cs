@@ -28,7 +28,7 @@ namespace telmeRex.Common.Tests
             Assert.False(NutritionHelper.IsUnitSet(NutritionBasis.Default));
             Assert.True(NutritionHelper.IsUnitSet(NutritionBasis.PerPortion));
             Assert.False(_helper.TryGetSet(Raws("3", NutritionBasis.Default), out _));
-            Assert.False(_helper.TryGetSet((NutritionRaws)null!, out _));
+            Assert.False(_helper.TryGetSet(null!, out _));
             Assert.True(_helper.TryGetSet(Raws("3"), out NutritionValues values));
             Assert.Equal(new NutritionValues(1m, 3m, 2m, 30m, NutritionBasis.Per100Grams), values);
         }
